@@ -12,7 +12,7 @@ public class LoggerTests
 		var memory = new MemoryAppender();
 		BasicConfigurator.Configure(L.Log.Logger.Repository, memory);
 		string[] levels = { "DEBUG", "INFO", "WARN", "ERROR", "FATAL" };
-		for (int i = 0; i < 5; i++)
+		for (int i = 0; i < levels.Length; i++)
 			calls[i](levels[i]);
 		var events = memory.GetEvents();
 		Assert.Equal(levels.Select(l => $"Logger.Logger {l} {l}"), events.Select(e => $"{e.LoggerName} {e.Level} {e.RenderedMessage}"));
